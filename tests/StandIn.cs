@@ -18,8 +18,9 @@ public sealed class StandIn : IDisposable {
     
     public StandIn() {
         var data = new DataSet("LorsarixRM");
-        Table(data, "M001_CARRIER", "CARRIER_CD", "CARRIER_NM").Rows.Add("JL", "Japan Airlines");
-        data.Tables["M001_CARRIER"].Rows.Add("NH", "All Nippon Airways");
+        var carriers = Table(data, "M001_CARRIER", "CARRIER_CD", "CARRIER_NM");
+        carriers.Rows.Add("JL", "Japan Airlines");
+        carriers.Rows.Add("NH", "All Nippon Airways");
         var airports = Table(data, "M005_AIRPORT", "AIRPORT_CD", "AIRPORT_CITY_CD");
         airports.Rows.Add("KIX", "OSA");
         airports.Rows.Add("ITM", "OSA");
