@@ -94,11 +94,8 @@ namespace RalmeTia.LorsarixRMWebService.Stub {
                 if (method.Name.StartsWith("select") || method.Name.StartsWith("get")) {
                     foreach (DataTable example in given.Tables) {
                         var held = Table(example.TableName);
-                        var rows = held.Rows.Cast<DataRow>();
-                        if (example.Rows.Count > 0) {
-                            rows = rows.Where(row => example.Rows.Cast<DataRow>().Any(e => Matches(row, example.Columns.Cast<DataColumn>().Where(c => !e.IsNull(c)).ToDictionary(c => c.ColumnName, c => e[c]))));
-                        }
-                        answer.Tables.Add(Copy(held, rows));
+                        var examples = example.Rows.Cast<DataRow>().Select(e => example.Columns.Cast<DataColumn>().Where(c => !e.IsNull(c)).ToDictionary(c => c.ColumnName, c => e[c])).ToList();
+                        answer.Tables.Add(Copy(held, held.Rows.Cast<DataRow>().Where(row => examples.Count == 0 || examples.Any(e => Matches(row, e)))));
                     }
                     return answer;
                 }
