@@ -37,6 +37,7 @@ public sealed class StandIn : IDisposable {
         var versions = Table(data, "M075_TRPR_VERSION", "VERSION", "FILE_NM");
         versions.Rows.Add("1.0", "old.zip");
         versions.Rows.Add("2.0", "new.zip");
+        Table(data, "M070_COMMON_SUP_EMP_USECASE", "COMMON_SUP_CD", "EMP_CD", "USECASE_CD").Rows.Add("SUP1", "EMP1", "UC2");
         var usecases = Table(data, "M076_COMMON_SUP_USECASE", "COMMON_SUP_CD", "USECASE_CD");
         usecases.Rows.Add("SUP1", "UC1");
         usecases.Rows.Add("SUP1", "UC2");

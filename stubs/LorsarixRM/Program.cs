@@ -110,7 +110,7 @@ namespace RalmeTia.LorsarixRMWebService.Stub {
                 return answer;
             }
             var read = method.ReturnType == typeof(DataSet)
-                ? Held.Tables.Cast<DataTable>().FirstOrDefault(t => parameters.All(p => p.ParameterType != typeof(string) || t.Columns.Contains(p.Name))) ?? throw new ArgumentException("No table holds a column for each parameter of " + method.Name)
+                ? Held.Tables.Cast<DataTable>().Where(t => parameters.All(p => p.ParameterType != typeof(string) || t.Columns.Contains(p.Name))).OrderBy(t => !method.Name.Contains(t.TableName)).FirstOrDefault() ?? throw new ArgumentException("No table holds a column for each parameter of " + method.Name)
                 : Table(method.ReturnType.Name.Substring(0, method.ReturnType.Name.Length - "_DataSet".Length));
             var conditions = parameters.Where(p => args[p.Position] is string s && s.Length > 0 && read.Columns.Contains(p.Name)).ToDictionary(p => p.Name, p => args[p.Position]);
             var typed = (DataSet)Activator.CreateInstance(method.ReturnType);
