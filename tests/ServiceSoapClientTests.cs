@@ -37,6 +37,12 @@ public class ServiceSoapClientTests : IClassFixture<StandIn> {
     [Fact]
     public void HelloWorld() {
         Assert.Equal("Hello World", client.HelloWorld());
+        // 200 more requests leave the stand-in's memory within 20 MiB of where it was.
+        var before = standIn.Memory();
+        for (var i = 0; i < 200; i++) {
+            client.HelloWorld();
+        }
+        Assert.InRange(standIn.Memory() - before, long.MinValue, 20 << 20);
     }
     
     [Fact]

@@ -72,6 +72,11 @@ public sealed class StandIn : IDisposable {
         return new ServiceSoapClient(new BasicHttpBinding(), new EndpointAddress(Address));
     }
     
+    public long Memory() {
+        process.Refresh();
+        return process.WorkingSet64;
+    }
+    
     public static DataTable Table(DataSet data, string name, params string[] columns) {
         var table = data.Tables.Add(name);
         foreach (var column in columns) {

@@ -23,6 +23,8 @@ namespace RalmeTia.LorsarixRMWebService.Stub {
         
         static readonly DataSet Held = new DataSet();
         
+        static readonly Dictionary<string, XmlSerializer> Serializers = new Dictionary<string, XmlSerializer>();
+        
         public static void Main(string[] args) {
             Held.ReadXml(args[1]);
             Held.AcceptChanges();
@@ -147,8 +149,11 @@ namespace RalmeTia.LorsarixRMWebService.Stub {
         }
         
         static XmlSerializer Serializer(string element, IEnumerable<XmlReflectionMember> members) {
-            var mapping = new XmlReflectionImporter().ImportMembersMapping(element, Ns, members.ToArray(), true);
-            return XmlSerializer.FromMappings(new[] { mapping })[0];
+            if (!Serializers.TryGetValue(element, out var serializer)) {
+                var mapping = new XmlReflectionImporter().ImportMembersMapping(element, Ns, members.ToArray(), true);
+                Serializers[element] = serializer = XmlSerializer.FromMappings(new[] { mapping })[0];
+            }
+            return serializer;
         }
         
         static void Envelope(Stream output, Action<XmlWriter> body) {
