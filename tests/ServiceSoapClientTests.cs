@@ -102,12 +102,16 @@ public class ServiceSoapClientTests : IClassFixture<StandIn> {
     
     [Fact]
     public void A_request_is_inserted_then_updated_on_its_key() {
+        var keyless = new DataSet();
+        StandIn.Table(keyless, "T005_RQ_MNG", "SEQ", "RT_CD", "RQ_KBN", "STATUS").Rows.Add(null, "RT3", "B", "OPEN");
+        Assert.Throws<FaultException>(() => client.T005_RQ_MNGInsertMapper(keyless, null));
         var transfer = new DataSet();
         var request = StandIn.Table(transfer, "T005_RQ_MNG", "SEQ", "RT_CD", "RQ_KBN", "STATUS").Rows.Add("10", "RT3", "B", "OPEN");
         client.T005_RQ_MNGInsertMapper(transfer, null);
         request["STATUS"] = "DONE";
         Assert.Contains("10", Column(client.T005_RQ_MNGUpdateMapper(transfer, null), "T005_RQ_MNG", "SEQ"));
         Assert.Equal(new[] { "DONE" }, Column(client.SelectT005_RQ_MNGGateway("10", null), "T005_RQ_MNG", "STATUS"));
+        Assert.Equal(new[] { "10" }, Column(client.SelectT005_RQ_MNG_BY_RT_CDRQ_KBNSTATUSGateway("RT3", "B", "", null), "T005_RQ_MNG", "SEQ"));
     }
     
     [Fact]

@@ -101,7 +101,14 @@ namespace RalmeTia.LorsarixRMWebService.Stub {
                     }
                     return answer;
                 }
-                Held.Merge(given);
+                try {
+                    Held.Merge(given);
+                }
+                catch {
+                    Held.RejectChanges();
+                    Held.EnforceConstraints = true;
+                    throw;
+                }
                 Held.AcceptChanges();
                 if (method.ReturnType == typeof(void)) {
                     return null;
