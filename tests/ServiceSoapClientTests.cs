@@ -1,7 +1,10 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Net.Sockets;
 using System.ServiceModel;
+using System.Text;
+using System.Threading;
 using RalmeTia.LorsarixRMWebService;
 using Xunit;
 
@@ -43,6 +46,16 @@ public class ServiceSoapClientTests : IClassFixture<StandIn> {
             client.HelloWorld();
         }
         Assert.InRange(standIn.Memory() - before, long.MinValue, 20 << 20);
+        // A caller that hangs up before the end of its request leaves the stand-in answering the next one.
+        var address = new Uri(standIn.Address);
+        var request = Encoding.ASCII.GetBytes("POST " + address.AbsolutePath + " HTTP/1.1\r\nHost: " + address.Authority + "\r\nContent-Length: 100\r\n\r\n");
+        using (var hangUp = new Socket(SocketType.Stream, ProtocolType.Tcp)) {
+            hangUp.Connect(address.Host, address.Port);
+            hangUp.Send(request);
+            Thread.Sleep(200);
+            hangUp.LingerState = new LingerOption(true, 0);
+        }
+        Assert.Equal("Hello World", client.HelloWorld());
     }
     
     [Fact]

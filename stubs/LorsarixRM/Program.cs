@@ -49,8 +49,13 @@ namespace RalmeTia.LorsarixRMWebService.Stub {
                 }
                 context.Response.ContentType = "text/xml; charset=utf-8";
                 context.Response.ContentLength64 = body.Length;
-                body.WriteTo(context.Response.OutputStream);
-                context.Response.Close();
+                try {
+                    body.WriteTo(context.Response.OutputStream);
+                    context.Response.Close();
+                }
+                catch (IOException) {
+                    context.Response.Abort();
+                }
             }
         }
         
